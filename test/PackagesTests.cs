@@ -43,7 +43,7 @@ public class PackagesTests
     [InlineData("EzuiKitScriptContributor", "/libs/ezuikit-js/index.js")]
     [InlineData("Html2canvasScriptContributor", "/libs/html2canvas/html2canvas.min.js")]
     [InlineData("JqxTreeScriptContributor", "/libs/jqwidgets/jqxcore.js", "/libs/jqwidgets/jqxbuttons.js",
-        "/libs/jqwidgets/jqxscrollbar.js", "/libs/jqwidgets/jqxtree.js")]
+        "/libs/jqwidgets/jqxscrollbar.js", "/libs/jqwidgets/jqxpanel.js", "/libs/jqwidgets/jqxtree.js")]
     [InlineData("JqxTreeStyleContributor", "/libs/jqwidgets/styles/jqx.base.css")]
     [InlineData("JspdfScriptContributor", "/libs/jspdf/jspdf.umd.min.js")]
     [InlineData("LeafletScriptContributor", "/libs/leaflet/leaflet.js")]

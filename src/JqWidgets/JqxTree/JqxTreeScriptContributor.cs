@@ -13,6 +13,7 @@ public class JqxTreeScriptContributor : BundleContributor
         context.Files.Add("/libs/jqwidgets/jqxcore.js");
         context.Files.Add("/libs/jqwidgets/jqxbuttons.js");
         context.Files.Add("/libs/jqwidgets/jqxscrollbar.js");
+        context.Files.Add("/libs/jqwidgets/jqxpanel.js");
         context.Files.Add("/libs/jqwidgets/jqxtree.js");
     }
 }
