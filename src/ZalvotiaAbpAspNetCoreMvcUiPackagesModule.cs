@@ -1,4 +1,3 @@
-using Zalvotia.Abp.AspNetCore.Mvc.UI.Packages;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Modularity;
 using Volo.Abp.VirtualFileSystem;
